@@ -11,6 +11,7 @@ public class Program {
 			Console.WriteLine(Frame(line));
 	}
 	public static void Start(params string[] args){
+		ads?.SendMessage("OnDestroy");
 		player=new GameObject();
 		player.AddComponent<AudioSource>();
 		player.AddComponent<PlayerScript>();

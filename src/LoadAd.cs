@@ -11,10 +11,11 @@ public class LoadAd : MonoBehaviour
     public bool ExitOnback;
 
     private InterstitialAd interstitial;
+    private BannerView BV;
 
     private void RequestBanner()
     {
-        BannerView BV = new BannerView(BannerUnit, AdSize.Banner, AdPosition.Bottom);
+        BV = new BannerView(BannerUnit, AdSize.Banner, AdPosition.Bottom);
         // Devices listed here receive test ads rather than live ones.
         AdRequest request =
             new AdRequest.Builder()
@@ -39,6 +40,11 @@ public class LoadAd : MonoBehaviour
     {
         RequestBanner(); //Charge les publicités banner
         RequestInterstitial(); //charge le publicités plein écran
+    }
+
+    private void OnDestroy()
+    {
+        BV.Destroy();
     }
 
     // Update is called once per frame

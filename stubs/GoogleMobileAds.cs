@@ -1,4 +1,4 @@
-// Stand-in for the Google Mobile Ads plugin: no network; it keeps the units loaded and shown.
+// Stand-in for the Google Mobile Ads plugin: no network; it counts banners on screen and notes the interstitial shown.
 namespace GoogleMobileAds.Api {
 	public class AdRequest {
 		public const string TestDeviceSimulator="SIMULATOR";
@@ -10,10 +10,10 @@ namespace GoogleMobileAds.Api {
 	public enum AdSize {Banner}
 	public enum AdPosition {Bottom}
 	public class BannerView {
-		public static string loadedUnit;
-		string unit;
-		public BannerView(string unit,AdSize size,AdPosition position)=>this.unit=unit;
-		public void LoadAd(AdRequest request)=>loadedUnit=unit;
+		public static int onScreen;
+		public BannerView(string unit,AdSize size,AdPosition position){}
+		public void LoadAd(AdRequest request)=>onScreen++;
+		public void Destroy()=>onScreen--;
 	}
 	public class InterstitialAd {
 		public static string shownUnit;

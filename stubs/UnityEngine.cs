@@ -21,7 +21,7 @@ namespace UnityEngine {
 		public T GetComponent<T>() where T:Component=>(T)components.Find(c=>c is T);
 		public void SendMessage(string name,object value=null){
 			foreach(Component c in components)
-				c.GetType().GetMethod(name,BindingFlags.Instance|BindingFlags.Public|BindingFlags.NonPublic)?.Invoke(c,value==null?null:new[]{value});
+				c.GetType().GetMethod(name,BindingFlags.Instance|BindingFlags.NonPublic)?.Invoke(c,value==null?null:new[]{value});
 		}
 	}
 	public enum SendMessageOptions {DontRequireReceiver}

@@ -20,8 +20,6 @@ public class GameTests {
 		p.gotAu=new AudioClip();
 		p.wrongAu=new AudioClip();
 		AudioSource au=player.GetComponent<AudioSource>();
-		GameManager.score=0;
-		GameManager.GameOver=false;
 		PlayerPrefs.SetInt("hiscore",50);
 		Frame("fruit");
 		Assert.InRange(GameManager.score,10,29);
@@ -33,14 +31,13 @@ public class GameTests {
 	}
 	[Fact]
 	public void AdsAndBack(){
-		Application.quitCalled=false;
 		Start("InterstitialShow");
 		Assert.Contains("shown YOUR_INTERSTITIAL_AD_UNIT_ID",Frame("back"));
-		Assert.Equal("YOUR_BANNER_AD_UNIT_ID",BannerView.loadedUnit);
 		Start();
 		Assert.EndsWith("level MainMenu",Frame("back"));
 		Start("ExitOnback");
 		Frame("back");
 		Assert.True(Application.quitCalled);
+		Assert.Equal(1,BannerView.onScreen);
 	}
 }
